@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace ColorLift
+{
+    [System.Serializable]
+    public struct TileColumn
+    {
+        public List<GameObject> tiles;
+    }
+}

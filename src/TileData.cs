@@ -1,0 +1,6 @@
+using UnityEngine;
+
+namespace ColorLift
+{
+    public class TileData : MonoBehaviour { }
+}

@@ -1,0 +1,33 @@
+using ColorLift;
+using UnityEngine;
+using Xunit;
+
+public class JobTests
+{
+    static readonly ColorLiftSettings settings;
+
+    static JobTests() => settings = ScriptableObject.CreateInstance<ColorLiftSettings>();
+
+    static DebugTileGroup Group() => new GameObject("group").AddComponent<DebugTileGroup>();
+
+    static GameObject Tile(string name, float x, float y, Transform parent)
+    {
+        var tile = new GameObject(name);
+        tile.transform.position = new Vector3 { x = x, y = y };
+        tile.transform.SetParent(parent);
+        return tile;
+    }
+
+    [Fact]
+    public void InstanceIsTheLoadedSettings() => Assert.Same(settings, SingletonScriptableObject<ColorLiftSettings>.Instance);
+
+    [Fact]
+    public void MatchedTileInfoCarriesAColumnTile()
+    {
+        var group = Group();
+        var tile = Tile("t", 1, 0, group.transform).AddComponent<TileData>();
+        var info = new MatchedTileInfo(tile, group.FillDebugColumns()[3], 0);
+        Assert.Same(tile.gameObject, info.parentColumn.tiles[0]);
+        Assert.Equal(3, info.tilesInMatch);
+    }
+}
