@@ -40,6 +40,7 @@ namespace ColorLift
                 if (col.tiles == null)
                 {
                     col.tiles = new List<GameObject>();
+                    columns[i] = col;
                 }
                 if (col.tiles.Count > 0)
                 {

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using ColorLift;
 using UnityEngine;
 using Xunit;
@@ -20,6 +22,28 @@ public class JobTests
 
     [Fact]
     public void InstanceIsTheLoadedSettings() => Assert.Same(settings, SingletonScriptableObject<ColorLiftSettings>.Instance);
+
+    [Fact]
+    public void FillDebugColumnsSortsDirectChildrenBottomFirst()
+    {
+        var group = Group();
+        var t = group.transform;
+        Tile("a", 2, 1, t);
+        Tile("b", -2, 3, t);
+        Tile("nested", 0, 5, Tile("c", -2, 0, t).transform);
+        Tile("d", 0.4f, 0, t);
+        Tile("e", 1, -1, t);
+        var names = group.FillDebugColumns().Select(c => string.Join(" ", c.tiles.Select(tile => tile.name)));
+        Assert.Equal(new[] { "c b", "", "d", "e", "a" }, names);
+    }
+
+    [Fact]
+    public void TileOutsideTheBoardThrows()
+    {
+        var group = Group();
+        Tile("off", 3, 0, group.transform);
+        Assert.Throws<IndexOutOfRangeException>(() => group.FillDebugColumns());
+    }
 
     [Fact]
     public void MatchedTileInfoCarriesAColumnTile()
