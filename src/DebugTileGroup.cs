@@ -18,7 +18,7 @@ namespace ColorLift
 
         public TileColumn[] FillDebugColumns()
         {
-            uint colsCount = (SingletonScriptableObject<ColorLiftSettings>.Instance).numColumns;
+            uint colsCount = SingletonScriptableObject<ColorLiftSettings>.Instance.numColumns;
             columns = new TileColumn[colsCount];
 
             // Only direct children are read, so nested tiles are ignored.
@@ -27,7 +27,7 @@ namespace ColorLift
                 // Rounded x is shifted by half the column count, so with 5 columns x = -2 gives
                 // column 0 and x = 2 gives column 4. Tiles must sit within that range or indexing
                 // throws.
-                int colIndex = (Mathf.RoundToInt(tileT.position.x)) + Mathf.FloorToInt(colsCount * 0.5f);
+                int colIndex = Mathf.RoundToInt(tileT.position.x) + Mathf.FloorToInt(colsCount * 0.5f);
                 // A column's list is created when its first tile arrives.
                 var col = columns[colIndex].tiles ?? new List<GameObject>();
                 col.Add(tileT.gameObject);
