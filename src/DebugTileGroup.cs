@@ -45,10 +45,7 @@ namespace ColorLift
                 if (col.tiles.Count > 0)
                 {
                     // Ascending y puts the bottom tile at index 0.
-                    col.tiles.Sort((GameObject t1, GameObject t2) =>
-                    {
-                        return t1.transform.position.y.CompareTo(t2.transform.position.y);
-                    });
+                    col.tiles.Sort((t1, t2) => t1.transform.position.y.CompareTo(t2.transform.position.y));
                 }
             }
 
